@@ -803,3 +803,13 @@ namespace Talberex.Int.Scheduler.BPJSService {
         }
     }
 }
+namespace Talberex.Int.Scheduler.BPJSService {
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AdditionalCustomerDataModel", Namespace="http://schemas.datacontract.org/2004/07/Talberex.Int.Model.PPOB.Kudo.Additional")]
+    [System.SerializableAttribute()]
+    public class AdditionalCustomerDataModel : object {
+    }
+}

@@ -8,6 +8,6 @@ namespace Talberex.Int.Scheduler.Model
     /// </summary>
     public class KeyModel
     {
-        public static String DB_CONNECTION_STRING = "metadata=res://*/TalberexDB.csdl|res://*/TalberexDB.ssdl|res://*/TalberexDB.msl;provider=System.Data.SqlClient;provider connection string=';data source=dbserver.example;initial catalog=Talberex;persist security info=True;user id=app_user;password=<password>;MultipleActiveResultSets=True;App=EntityFramework';";
+        public static String DB_CONNECTION_STRING = System.Configuration.ConfigurationManager.ConnectionStrings["TalberexEntities"].ConnectionString;
     }
 }

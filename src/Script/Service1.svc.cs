@@ -12,6 +12,9 @@ using Talberex.Int.Scheduler.WithdrawService;
 using Newtonsoft.Json;
 using Talberex.Int.Scheduler.BPJSService;
 using Talberex.Sec;
+using Talberex.Sec.EF;
+using PayoutResponseModel = Talberex.Int.Scheduler.TransferService.PayoutResponseModel;
+using GetPayoutResponseModel = Talberex.Int.Scheduler.TransferService.GetPayoutResponseModel;
 
 namespace Talberex.Int.Scheduler.Script
 {
@@ -19,7 +22,7 @@ namespace Talberex.Int.Scheduler.Script
     /// Scheduler entry point for balance jobs; it forwards to the balance service and copies its
     /// result into the local output shape.
     /// </summary>
-    public class Balance: Talberex.Int.Scheduler.IBalance
+    public class Balance: Talberex.Int.Scheduler.Script.IBalance
     {
 
         /// <summary>
@@ -48,7 +51,7 @@ namespace Talberex.Int.Scheduler.Script
     /// Scheduler jobs for transfers, withdrawals and purchase status checks. The shared context
     /// means entities loaded by one call stay tracked for later calls on the same instance.
     /// </summary>
-    public class Transaction : Talberex.Int.Scheduler.ITransaction
+    public class Transaction : Talberex.Int.Scheduler.Script.ITransaction
     {
         TransferClient tf = new TransferClient();
         WithdrawClient wd = new WithdrawClient();

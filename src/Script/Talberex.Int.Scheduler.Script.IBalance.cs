@@ -5,10 +5,6 @@ using Newtonsoft.Json;
 
 using Talberex.Sec.EF;
 using Talberex.Int.Scheduler.Model;
-using Talberex.Int.Scheduler.RestClient;
-using Talberex.Int.Scheduler.Helper;
-using Talberex.Int.Scheduler.Enum;
-using Talberex.Int.Scheduler.Controller;
 
 namespace Talberex.Int.Scheduler.Script
 {
