@@ -16,17 +16,22 @@ su postgres -c "psql -tAc \"SELECT 1 FROM pg_roles WHERE rolname = 'talberex'\""
     su postgres -c "psql -qc \"CREATE ROLE talberex LOGIN PASSWORD 'talberex'\""
 su postgres -c "psql -tAc \"SELECT 1 FROM pg_database WHERE datname = 'talberex'\"" | grep -q 1 ||
     su postgres -c "createdb -O talberex talberex"
-PGPASSWORD=talberex psql -h 127.0.0.1 -U talberex -d talberex -q -f db/schema.sql
+for sql in db/schema.sql stubs/Services/standins.sql; do
+    PGPASSWORD=talberex psql -h 127.0.0.1 -U talberex -d talberex -q -f $sql
+done
 
 case "$1" in
 test)
-    dotnet build tests -nologo -v q
+    dotnet build tests -nologo -v q -clp:ErrorsOnly
     mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" \
         tests/bin/Debug/net48/Talberex.Int.Scheduler.Tests.dll
     ;;
 start)
-    dotnet build host -nologo -v q
-    exec mono host/bin/Debug/net48/Talberex.Int.Scheduler.Host.exe
+    dotnet build host -nologo -v q -clp:ErrorsOnly
+    dotnet build stubs/Services -nologo -v q -clp:ErrorsOnly
+    mono stubs/Services/bin/Debug/net48/StandIns.exe &
+    trap "kill $!" EXIT
+    mono host/bin/Debug/net48/Talberex.Int.Scheduler.Host.exe
     ;;
 *)
     echo "usage: $0 test|start" >&2

@@ -29,7 +29,8 @@ CREATE TABLE IF NOT EXISTS "tblT_Transaction_Withdraw" (
     "TransactionID" varchar(50) PRIMARY KEY,
     "UserID" varchar(50),
     "Status" varchar(50),
-    "PartnerReferenceID" varchar(100)
+    "PartnerReferenceID" varchar(100),
+    "DateModified" timestamp
 );
 
 CREATE TABLE IF NOT EXISTS "tblM_User_Balance" (

@@ -250,8 +250,8 @@ namespace Talberex.Int.Scheduler.Script
         }
 
         /// <summary>
-        /// Submits pending withdrawals for payout; the reply is not applied to any row and the
-        /// count stays zero.
+        /// Submits pending withdrawals for payout and applies the reply to the withdrawal and its
+        /// parent transaction as the non-BRI transfer route does.
         /// </summary>
         public Model.OutputModel checkPendingWithdraw()
         {
@@ -265,6 +265,33 @@ namespace Talberex.Int.Scheduler.Script
                     var trans = db.tblT_Transaction.Where(p => p.TransactionID == traid).FirstOrDefault();
 
                     var dt2 = tf.createPayoutExternal(traid);
+
+                    if (dt2 != null)
+                    {
+                        if (dt2.Status == "success" || dt2.Status == "queued")
+                        {
+                            var rs = JsonConvert.DeserializeObject<PayoutResponseModel>(dt2.Data.ToString());
+
+                            balances[i].PartnerReferenceID = rs.ReferenceID;
+                            balances[i].Status = dt2.Status == "success" ? "completed" : dt2.Status;
+                            trans.Status = balances[i].Status;
+                            balances[i].DateModified = rs.DateModified;
+                        }
+                        else if (dt2.Status == "error" || (dt2.Status == "failed" && dt2.Message == "Duplicate partner reference id"))
+                        {
+                            balances[i].Status = "failed";
+                            trans.Status = "failed";
+                            trans.StatusMessage = dt2.Message;
+                            bal.refundBalance(balances[i].UserID, traid);
+                        }
+                        else if (dt2.Status == "failed" && dt2.Message == "You don't have enough balance to process the transaction. Please topup your balance first")
+                        {
+                            balances[i].Status = "queued";
+                            trans.Status = "queued";
+                        }
+                        db.SaveChanges();
+                        count++;
+                    }
                 }
                 op.Message = "Berhasil jalankan scheduler for withdraw : " + count;
                 op.Status = "success";
@@ -496,8 +523,7 @@ namespace Talberex.Int.Scheduler.Script
                 db.SaveChanges();
 
                 op.Status = "success";
-                // The message says transfer(s) although these are withdrawals.
-                op.Message = "success adjust " + success + " transfer(s)";
+                op.Message = "success adjust " + success + " withdraw(s)";
             }
             else
             {

@@ -42,6 +42,7 @@ namespace Talberex.Sec.EF
         public string UserID { get; set; }
         public string Status { get; set; }
         public string PartnerReferenceID { get; set; }
+        public DateTime? DateModified { get; set; }
     }
 
     public class tblM_User_Balance
