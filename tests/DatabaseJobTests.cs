@@ -38,11 +38,8 @@ namespace Talberex.Int.Scheduler.Tests
         {
             using (var db = Db.Empty())
             {
-                db.tblT_Transaction.Add(new tblT_Transaction { TransactionID = "TF1", Status = "approved" });
-                db.tblT_Transaction.Add(new tblT_Transaction { TransactionID = "TF2", Status = "queued" });
-                db.tblT_Transaction_Transfer.Add(new tblT_Transaction_Transfer { TransactionID = "TF1", Status = "approved" });
-                db.tblT_Transaction_Transfer.Add(new tblT_Transaction_Transfer { TransactionID = "TF2", Status = "queued" });
-                db.SaveChanges();
+                Db.AddTransfer(db, "TF1", "bca", "approved", 25000);
+                Db.AddTransfer(db, "TF2", "bca", "queued", 25000);
             }
 
             var result = new Transaction().adjustTransferStatus();
@@ -62,11 +59,8 @@ namespace Talberex.Int.Scheduler.Tests
         {
             using (var db = Db.Empty())
             {
-                db.tblT_Transaction.Add(new tblT_Transaction { TransactionID = "WD1", Status = "approved" });
-                db.tblT_Transaction.Add(new tblT_Transaction { TransactionID = "WD2", Status = "created" });
-                db.tblT_Transaction_Withdraw.Add(new tblT_Transaction_Withdraw { TransactionID = "WD1", Status = "approved" });
-                db.tblT_Transaction_Withdraw.Add(new tblT_Transaction_Withdraw { TransactionID = "WD2", Status = "created" });
-                db.SaveChanges();
+                Db.AddWithdraw(db, "WD1", "approved", 25000);
+                Db.AddWithdraw(db, "WD2", "created", 25000);
             }
 
             var result = new Transaction().adjustWithdrawStatus();
