@@ -6,15 +6,23 @@ using System.Threading;
 
 namespace Talberex.Int.Scheduler.Host
 {
-    class Program
+    public class Program
     {
         static void Main()
         {
-            new ServiceHost(typeof(Script.Balance)).Open();
-            new ServiceHost(typeof(Script.Transaction)).Open();
-            new ServiceHost(typeof(Service1)).Open();
+            Open(typeof(Script.Balance));
+            Open(typeof(Script.Transaction));
+            Open(typeof(Service1));
             Console.WriteLine("Talberex.Int.Scheduler is listening on http://127.0.0.1:8730/");
             Thread.Sleep(Timeout.Infinite);
+        }
+
+        // A new service instance for every call, as IIS gives it on basicHttpBinding.
+        public static void Open(Type service)
+        {
+            var host = new ServiceHost(service);
+            host.Description.Behaviors.Find<ServiceBehaviorAttribute>().InstanceContextMode = InstanceContextMode.PerCall;
+            host.Open();
         }
     }
 }
