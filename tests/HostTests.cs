@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using Microsoft.EntityFrameworkCore;
 using Talberex.Int.Scheduler.Script;
 using Xunit;
 
@@ -20,8 +19,9 @@ namespace Talberex.Int.Scheduler.Tests
             transaction.adjustTransferStatus();
             using (var db = Db.Open())
             {
-                db.Database.ExecuteSqlRaw("UPDATE \"tblT_Transaction_Transfer\" SET \"Status\" = 'approved'");
-                db.Database.ExecuteSqlRaw("UPDATE \"tblT_Transaction\" SET \"Status\" = 'approved'");
+                db.tblT_Transaction_Transfer.Find("TF1").Status = "approved";
+                db.tblT_Transaction.Find("TF1").Status = "approved";
+                db.SaveChanges();
             }
             transaction.adjustTransferStatus();
 
