@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using Talberex.Int.Scheduler.Script;
 using Xunit;
 
@@ -80,11 +82,12 @@ namespace Talberex.Int.Scheduler.Tests
         }
 
         [Fact]
-        public void TooLittleProviderBalanceLeavesTheTransferQueued()
+        public void TooLittleProviderBalanceQueuesTheTransferUntilTheProviderCanPay()
         {
             using (var db = Db.Empty())
             {
-                Db.AddTransfer(db, "TF1", "bca", "created", 20000000);
+                Db.AddPayout(db, "REF0", "TF0", "queued");
+                Db.AddTransfer(db, "TF1", "bca", "created", 10000000);
             }
 
             new Transaction().checkPendingTransfer();
@@ -95,6 +98,15 @@ namespace Talberex.Int.Scheduler.Tests
                 Assert.Equal("queued", transfer.Status);
                 Assert.Null(transfer.PartnerReferenceID);
                 Assert.Equal("queued", db.tblT_Transaction.Find("TF1").Status);
+                db.Payout.Find("REF0").Status = "failed";
+                db.SaveChanges();
+            }
+
+            new Transaction().checkPendingTransfer();
+
+            using (var db = Db.Open())
+            {
+                Assert.Equal(db.Payout.Single(p => p.TransactionID == "TF1").ReferenceID, db.tblT_Transaction_Transfer.Find("TF1").PartnerReferenceID);
             }
         }
 

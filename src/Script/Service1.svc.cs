@@ -124,9 +124,9 @@ namespace Talberex.Int.Scheduler.Script
                 int count = 0;
                 // The five minute margin skips transfers created in the last five minutes.
                 DateTime dt = DateTime.Now.AddMinutes(-5);
-                // A null partner reference means no provider has accepted this transfer yet; once
-                // set, the row drops out of this query.
-                var balances = db.tblT_Transaction_Transfer.Where(p => (p.Status == "created" || p.Status == "on process") && p.PartnerReferenceID == null && p.DateCreated < dt).ToList();
+                // A null partner reference means no provider has accepted this transfer yet (queued
+                // for the provider's balance, say); once set, the row drops out of this query.
+                var balances = db.tblT_Transaction_Transfer.Where(p => (p.Status == "created" || p.Status == "on process" || p.Status == "queued") && p.PartnerReferenceID == null && p.DateCreated < dt).ToList();
                 for (int i = 0; i < balances.Count; i++)
                 {
                     var traid = balances[i].TransactionID;
