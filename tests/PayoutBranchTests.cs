@@ -111,6 +111,42 @@ namespace Talberex.Int.Scheduler.Tests
         }
 
         [Fact]
+        public void ARefundIsSavedWithItsStatusWhenALaterRowThrows()
+        {
+            using (var db = Db.Empty())
+            {
+                Db.AddBalance(db, "U1", 150000);
+                Db.AddTransfer(db, "TF1", "bca", "queued", 25000, "REF1");
+                Db.AddPayout(db, "REF1", "TF1", "failed");
+                Db.AddTransfer(db, "TF2", "bca", "queued", 25000, "REF2");
+                Db.AddPayout(db, "REF2", "TF2", "completed");
+                Db.AddTransfer(db, "TF3", "bca", "created", 25000, "REF3");
+                Db.AddPayout(db, "REF3", "TF3", "failed");
+                Db.AddTransfer(db, "TF4", "bca", "created", 25000, "REF4");
+                Db.AddPayout(db, "REF4", "TF4", "completed");
+                Db.AddWithdraw(db, "WD1", "approved", 25000, "REF5");
+                Db.AddPayout(db, "REF5", "WD1", "failed");
+                Db.AddWithdraw(db, "WD2", "approved", 25000, "REF6");
+                Db.AddPayout(db, "REF6", "WD2", "completed");
+                // The later rows have no parent transaction, so their job throws on them.
+                db.tblT_Transaction.RemoveRange(db.tblT_Transaction.Where(p => p.TransactionID == "TF2" || p.TransactionID == "TF4" || p.TransactionID == "WD2"));
+                db.SaveChanges();
+            }
+
+            Assert.ThrowsAny<Exception>(() => new Transaction().checkApproveTransfer());
+            Assert.ThrowsAny<Exception>(() => new Transaction().checkCreatedTransfer());
+            Assert.ThrowsAny<Exception>(() => new Transaction().checkApproveWithdraw());
+
+            using (var db = Db.Open())
+            {
+                Assert.Equal("failed", db.tblT_Transaction_Transfer.Find("TF1").Status);
+                Assert.Equal("failed", db.tblT_Transaction_Transfer.Find("TF3").Status);
+                Assert.Equal("failed", db.tblT_Transaction_Withdraw.Find("WD1").Status);
+            }
+            Assert.Equal(225000, Db.BalanceOf("U1"));
+        }
+
+        [Fact]
         public void AnEmptyBatchAnswersFailed()
         {
             Db.Empty().Dispose();

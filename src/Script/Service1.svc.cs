@@ -457,18 +457,17 @@ namespace Talberex.Int.Scheduler.Script
                             tran.Status = rs.status;
                             success += 1;
                         }
-                        // The refund runs before the single save below, so an exception in a later
-                        // row can leave the refund done but the status unsaved.
+                        // Saved with its refund, so an exception in a later row can't leave the
+                        // refund done but the status unsaved.
                         if (rs.status == "failed")
                         {
                             //refund balance
                             bal.refundBalance(data[i].UserID, traid);
                         }
+                        db.SaveChanges();
                     }
                 }
 
-                // One save for the whole batch: either all status changes here are written or none
-                // are.
                 db.SaveChanges();
 
                 op.Status = "success";
@@ -517,6 +516,7 @@ namespace Talberex.Int.Scheduler.Script
                             //refund balance
                             bal.refundBalance(data[i].UserID, traid);
                         }
+                        db.SaveChanges();
                     }
                 }
 
@@ -534,8 +534,8 @@ namespace Talberex.Int.Scheduler.Script
         }
 
         /// <summary>
-        /// Checks created transfers by partner reference and settles final or rejected ones in one
-        /// save at the end.
+        /// Checks created transfers by partner reference and settles final or rejected ones, each
+        /// saved with its refund.
         /// </summary>
         public Model.OutputModel checkCreatedTransfer()
         {
@@ -586,6 +586,7 @@ namespace Talberex.Int.Scheduler.Script
                                 trans.Status = "queued";
                             }
                         }
+                        db.SaveChanges();
                     }
                 }
 
@@ -655,6 +656,7 @@ namespace Talberex.Int.Scheduler.Script
                                 trans.Status = "queued";
                             }
                         }
+                        db.SaveChanges();
                     }
                 }
 
