@@ -132,9 +132,13 @@ namespace Talberex.Int.Scheduler.Script
                     var traid = balances[i].TransactionID;
                     var trans = db.tblT_Transaction.Where(p => p.TransactionID == traid).FirstOrDefault();
 
-                    // Picks the provider route by bank code; a missing view row makes bank null
-                    // and the exception ends the whole run.
+                    // Picks the provider route by bank code; a transfer with no view row is left
+                    // untouched for the next run.
                     var bank = db.vw_Transaction_Transfer.Where(pa => pa.TransactionID == traid).FirstOrDefault();
+                    if (bank == null)
+                    {
+                        continue;
+                    }
 
                     if (bank.BankCode != "bri")
                     {
