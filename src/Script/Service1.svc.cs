@@ -80,14 +80,14 @@ namespace Talberex.Int.Scheduler.Script
                 int count = 0;
                 // Only "created" rows are candidates; expiry is tested in memory against local
                 // time, not in the query.
-                var balances = db.tblT_Transaction_Topup.Where(p => p.Status == "created").ToList();
-                for (int i = 0; i < balances.Count; i++)
+                var topups = db.tblT_Transaction_Topup.Where(p => p.Status == "created").ToList();
+                for (int i = 0; i < topups.Count; i++)
                 {
-                    if (balances[i].DateExpired < DateTime.Now)
+                    if (topups[i].DateExpired < DateTime.Now)
                     {
-                        var traid = balances[i].TransactionID;
-                        balances[i].Status = "expired";
-                        balances[i].DateModified = DateTime.Now;
+                        var traid = topups[i].TransactionID;
+                        topups[i].Status = "expired";
+                        topups[i].DateModified = DateTime.Now;
 
                         var trans = db.tblT_Transaction.Where(p => p.TransactionID == traid).FirstOrDefault();
                         if (trans != null)
@@ -126,10 +126,10 @@ namespace Talberex.Int.Scheduler.Script
                 DateTime dt = DateTime.Now.AddMinutes(-5);
                 // A null partner reference means no provider has accepted this transfer yet (queued
                 // for the provider's balance, say); once set, the row drops out of this query.
-                var balances = db.tblT_Transaction_Transfer.Where(p => (p.Status == "created" || p.Status == "on process" || p.Status == "queued") && p.PartnerReferenceID == null && p.DateCreated < dt).ToList();
-                for (int i = 0; i < balances.Count; i++)
+                var transfers = db.tblT_Transaction_Transfer.Where(p => (p.Status == "created" || p.Status == "on process" || p.Status == "queued") && p.PartnerReferenceID == null && p.DateCreated < dt).ToList();
+                for (int i = 0; i < transfers.Count; i++)
                 {
-                    var traid = balances[i].TransactionID;
+                    var traid = transfers[i].TransactionID;
                     var trans = db.tblT_Transaction.Where(p => p.TransactionID == traid).FirstOrDefault();
 
                     // Picks the provider route by bank code; a transfer with no view row is left
@@ -152,20 +152,20 @@ namespace Talberex.Int.Scheduler.Script
                             {
                                 var rs = JsonConvert.DeserializeObject<PayoutResponseModel>(dt2.Data.ToString());
 
-                                balances[i].PartnerReferenceID = rs.ReferenceID;
+                                transfers[i].PartnerReferenceID = rs.ReferenceID;
 
                                 if (dt2.Status == "success")
                                 {
-                                    balances[i].Status = "completed";
-                                    trans.Status = balances[i].Status;
+                                    transfers[i].Status = "completed";
+                                    trans.Status = transfers[i].Status;
                                 }
                                 else
                                 {
-                                    balances[i].Status = dt2.Status;
+                                    transfers[i].Status = dt2.Status;
                                     trans.Status = dt2.Status;
                                 }
 
-                                balances[i].DateModified = rs.DateModified;
+                                transfers[i].DateModified = rs.DateModified;
                             }
 
                             else if (dt2.Status == "failed")
@@ -174,26 +174,26 @@ namespace Talberex.Int.Scheduler.Script
                                 // and the amount goes back to the user.
                                 if (dt2.Message == "Duplicate partner reference id")
                                 {
-                                    balances[i].Status = "failed";
+                                    transfers[i].Status = "failed";
                                     trans.Status = "failed";
                                     trans.StatusMessage = dt2.Message;
                                     //refund balance
-                                    bal.refundBalance(balances[i].UserID, traid);
+                                    bal.refundBalance(transfers[i].UserID, traid);
                                 }
                                 else if (dt2.Message == "You don't have enough balance to process the transaction. Please topup your balance first")
                                 {
-                                    balances[i].Status = "queued";
+                                    transfers[i].Status = "queued";
                                     trans.Status = "queued";
                                 }
                             }
                             else if (dt2.Status == "error")
                             {
-                                balances[i].Status = "failed";
+                                transfers[i].Status = "failed";
                                 trans.Status = "failed";
                                 trans.StatusMessage = dt2.Message;
                                 // A provider error also refunds; the row leaves the query only
                                 // because its status is no longer created or on process.
-                                bal.refundBalance(balances[i].UserID, traid);
+                                bal.refundBalance(transfers[i].UserID, traid);
                             }
                             // Saved only when a reply came back, so a null reply leaves the row
                             // untouched for the next run.
@@ -216,24 +216,24 @@ namespace Talberex.Int.Scheduler.Script
                             {
 
 
-                                balances[i].Status = "completed";
-                                trans.Status = balances[i].Status;
-                                balances[i].PartnerReferenceID = rs.JournalSeq;
-                                balances[i].DateModified = DateTime.Now;
+                                transfers[i].Status = "completed";
+                                trans.Status = transfers[i].Status;
+                                transfers[i].PartnerReferenceID = rs.JournalSeq;
+                                transfers[i].DateModified = DateTime.Now;
 
                                 db.SaveChanges();
                             }
 
                             else if (dt2.Status == "failed")
                             {
-                                balances[i].Status = "failed";
-                                trans.Status = balances[i].Status;
+                                transfers[i].Status = "failed";
+                                trans.Status = transfers[i].Status;
                                 // Stored as "code - description", for example "0102 - Invalid
                                 // account".
-                                balances[i].StatusMessage = rs.responseCode + " - " + rs.responseDescription;
-                                trans.StatusMessage = balances[i].StatusMessage;
-                                balances[i].DateModified = DateTime.Now;
-                                bal.refundBalance(balances[i].UserID, traid);
+                                transfers[i].StatusMessage = rs.responseCode + " - " + rs.responseDescription;
+                                trans.StatusMessage = transfers[i].StatusMessage;
+                                transfers[i].DateModified = DateTime.Now;
+                                bal.refundBalance(transfers[i].UserID, traid);
                                 db.SaveChanges();
                             }
                             // Counts every reply, including statuses that change nothing.
@@ -262,10 +262,10 @@ namespace Talberex.Int.Scheduler.Script
             try
             {
                 int count = 0;
-                var balances = db.tblT_Transaction_Withdraw.Where(p => (p.Status == "created" || p.Status == "queued") && p.PartnerReferenceID == null).ToList();
-                for (int i = 0; i < balances.Count; i++)
+                var withdraws = db.tblT_Transaction_Withdraw.Where(p => (p.Status == "created" || p.Status == "queued") && p.PartnerReferenceID == null).ToList();
+                for (int i = 0; i < withdraws.Count; i++)
                 {
-                    var traid = balances[i].TransactionID;
+                    var traid = withdraws[i].TransactionID;
                     var trans = db.tblT_Transaction.Where(p => p.TransactionID == traid).FirstOrDefault();
 
                     var dt2 = tf.createPayoutExternal(traid);
@@ -276,21 +276,21 @@ namespace Talberex.Int.Scheduler.Script
                         {
                             var rs = JsonConvert.DeserializeObject<PayoutResponseModel>(dt2.Data.ToString());
 
-                            balances[i].PartnerReferenceID = rs.ReferenceID;
-                            balances[i].Status = dt2.Status == "success" ? "completed" : dt2.Status;
-                            trans.Status = balances[i].Status;
-                            balances[i].DateModified = rs.DateModified;
+                            withdraws[i].PartnerReferenceID = rs.ReferenceID;
+                            withdraws[i].Status = dt2.Status == "success" ? "completed" : dt2.Status;
+                            trans.Status = withdraws[i].Status;
+                            withdraws[i].DateModified = rs.DateModified;
                         }
                         else if (dt2.Status == "error" || (dt2.Status == "failed" && dt2.Message == "Duplicate partner reference id"))
                         {
-                            balances[i].Status = "failed";
+                            withdraws[i].Status = "failed";
                             trans.Status = "failed";
                             trans.StatusMessage = dt2.Message;
-                            bal.refundBalance(balances[i].UserID, traid);
+                            bal.refundBalance(withdraws[i].UserID, traid);
                         }
                         else if (dt2.Status == "failed" && dt2.Message == "You don't have enough balance to process the transaction. Please topup your balance first")
                         {
-                            balances[i].Status = "queued";
+                            withdraws[i].Status = "queued";
                             trans.Status = "queued";
                         }
                         db.SaveChanges();
@@ -319,14 +319,14 @@ namespace Talberex.Int.Scheduler.Script
                 int count = 0;
                 // A missing parent transaction makes trans null, stopping the run after earlier
                 // rows were saved.
-                var balances = db.tblT_Transaction_Transfer.Where(p => p.Status == "approved").ToList();
-                for (int i = 0; i < balances.Count; i++)
+                var transfers = db.tblT_Transaction_Transfer.Where(p => p.Status == "approved").ToList();
+                for (int i = 0; i < transfers.Count; i++)
                 {
-                    var traid = balances[i].TransactionID;
+                    var traid = transfers[i].TransactionID;
                     var trans = db.tblT_Transaction.Where(p => p.TransactionID == traid).FirstOrDefault();
 
-                    balances[i].Status = "completed";
-                    trans.Status = balances[i].Status;
+                    transfers[i].Status = "completed";
+                    trans.Status = transfers[i].Status;
                     db.SaveChanges();
                     count += 1;
                 }
@@ -352,14 +352,14 @@ namespace Talberex.Int.Scheduler.Script
             try
             {
                 int count = 0;
-                var balances = db.tblT_Transaction_Withdraw.Where(p => p.Status == "approved").ToList();
-                for (int i = 0; i < balances.Count; i++)
+                var withdraws = db.tblT_Transaction_Withdraw.Where(p => p.Status == "approved").ToList();
+                for (int i = 0; i < withdraws.Count; i++)
                 {
-                    var traid = balances[i].TransactionID;
+                    var traid = withdraws[i].TransactionID;
                     var trans = db.tblT_Transaction.Where(p => p.TransactionID == traid).FirstOrDefault();
 
-                    balances[i].Status = "completed";
-                    trans.Status = balances[i].Status;
+                    withdraws[i].Status = "completed";
+                    trans.Status = withdraws[i].Status;
                     db.SaveChanges();
                     count += 1;
                 }
