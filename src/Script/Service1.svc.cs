@@ -683,15 +683,14 @@ namespace Talberex.Int.Scheduler.Script
         /// </summary>
         private void refundBalance(string uid, string tid)
         {
-            tblM_User_Balance bl = new tblM_User_Balance();
-            bl = db.tblM_User_Balance.Where(p => p.UserID == uid).FirstOrDefault();
+            tblM_User_Balance bl = db.tblM_User_Balance.Where(p => p.UserID == uid).FirstOrDefault();
 
-            var traid = db.tblT_Transaction.Where(p => p.TransactionID == tid).FirstOrDefault();
+            var trans = db.tblT_Transaction.Where(p => p.TransactionID == tid).FirstOrDefault();
 
             // Example: a stored balance of 150000 and a total of 25000 are written back as 175000.
             double balance = Convert.ToDouble(Talberex.Sec.Secure.DecryptDB(bl.Balance));
 
-            bl.Balance = Talberex.Sec.Secure.EncryptDB(Convert.ToString(balance + traid.Total));
+            bl.Balance = Talberex.Sec.Secure.EncryptDB(Convert.ToString(balance + trans.Total));
 
             db.SaveChanges();
         }
